@@ -133,7 +133,7 @@ namespace reversi
 			this.color [97] = "grey";
 			this.color [98] = "grey";
 			this.color [99] = "grey";
-			this.color [1] = "grey";
+			this.color [100] = "grey";
 		}
 
 		/// <summary>

@@ -79,9 +79,9 @@ namespace reversi
 
                 BO001.comCanPut(puttableAll);
 
-                // The square is set to "black" after comCanPut, so the trial board shows the
+                // The square is set to "white" after comCanPut, so the trial board shows the
                 // computer's disc there.
-                BO001.color[puttableAll] = "black";
+                BO001.color[puttableAll] = "white";
 
                 for (int canPuts = 12; canPuts < 90; canPuts++)
                 {

@@ -128,5 +128,35 @@ namespace Reversi.Tests
                 Assert.Equal("Game over: black 3, white 6. White wins.", form.resultLabel.Text);
             }
         }
+
+        [Fact]
+        public void WhitePassesAndBlackMovesAgain()
+        {
+            using (Form1 form = open())
+            {
+                form.board = BoardTests.Make("XO......", "........", "XO......");
+                form.squares[14].PerformClick();
+                Assert.Equal("black", shown(form, 13));
+                Assert.Equal("white", shown(form, 33));
+                Assert.Equal("", form.resultLabel.Text);
+
+                form.squares[34].PerformClick();
+                Assert.Equal("black", shown(form, 33));
+            }
+        }
+
+        [Theory]
+        [InlineData("........", "Game over: black 3, white 0. Black wins.")]
+        [InlineData("OOOO....", "Game over: black 3, white 4. White wins.")]
+        [InlineData("OOO.....", "Game over: black 3, white 3. Draw.")]
+        public void GameOverSaysWhoWon(string row3, string result)
+        {
+            using (Form1 form = open())
+            {
+                form.board = BoardTests.Make("XO......", "........", row3);
+                form.squares[14].PerformClick();
+                Assert.Equal(result, form.resultLabel.Text);
+            }
+        }
     }
 }

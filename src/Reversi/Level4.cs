@@ -63,7 +63,7 @@ namespace reversi
             Board BO001 = null;
             
             List<int> L001 = new List<int>();
-            // Indexed by square number; a count of 0 here means the square was not scored.
+            // Indexed by square number; only squares in L02 are scored.
             int[] can = new int[90];
 
             foreach (int puttableAll in L02)
@@ -97,8 +97,7 @@ namespace reversi
             int costMin = 100;
             for (int put6 = 0; put6 < 90; put6++)
             {
-                // Zero counts are skipped, so a move leaving no replies is never chosen here.
-                if (can[put6] != 0 && (costMin >= can[put6]))
+                if (L02.Contains(put6) && (costMin >= can[put6]))
                 {
                     costMin = can[put6];
                 }
@@ -106,15 +105,14 @@ namespace reversi
             // On a tie, the lowest square number wins.
             for (int min = 0; min < 90; min++)
             {
-                if (can[min] == costMin)
+                if (L02.Contains(min) && can[min] == costMin)
                 {
                     return min;
                 }
             }
 
-           // The fixed seed gives the same sequence each game; if 1000 draws find nothing, 0 is
-           // returned.
-           Random l3 = new Random(1000);
+           // If 1000 draws find nothing, 0 is returned.
+           Random l3 = new Random();
            int put2 = 0;
            int put = 0;
            for (int i3 = 0; i3 < 1000; i3++)

@@ -109,9 +109,9 @@ namespace reversi
                 int min = 100;
                 for (int i = 0; i < 90; ++i)
                 {
-                    // A count of 0 is treated as no candidate, so moves that leave the opponent no
-                    // reply are passed over. If every count is 0, no square is returned here.
-                    if (afterTmp[i] != 0 && min >= afterTmp[i])
+                    // Only the safe squares in tmp are candidates. If there are none, no square is
+                    // returned here.
+                    if (tmp.Contains(i) && min >= afterTmp[i])
                     {
                         min = afterTmp[i];
                     }
@@ -119,7 +119,7 @@ namespace reversi
 
                 for (int i = 0; i < 90; ++i)
                 {
-                    if (afterTmp[i] == min)
+                    if (tmp.Contains(i) && afterTmp[i] == min)
                     {
                         // Ties go to the lowest square index.
                         return i;
@@ -155,7 +155,7 @@ namespace reversi
             //どれにも当てはまらない場合
             {
                 //ランダム
-                Random random = new Random(1000);//インスタンス作成
+                Random random = new Random();//インスタンス作成
                 int tmp = 0;
                 int ret = 0;
                 for (int i = 0; i < 1000; ++i)

@@ -166,10 +166,9 @@ namespace reversi
                 int min = 100;
                 for (int i = 0; i < 90; ++i)
                 {
-                    // Zero counts are skipped, which also drops moves that leave the opponent no
-                    // reply. If every count is 0, min stays 100 and the code moves on to the next
-                    // step.
-                    if (afterTmp[i] != 0 && min >= afterTmp[i])
+                    // Only the safe squares in tmp are candidates. If there are none, min stays 100
+                    // and the code moves on to the next step.
+                    if (tmp.Contains(i) && min >= afterTmp[i])
                     {
                         min = afterTmp[i];
                     }
@@ -177,7 +176,7 @@ namespace reversi
 
                 for (int i = 0; i < 90; ++i)
                 {
-                    if (afterTmp[i] == min)
+                    if (tmp.Contains(i) && afterTmp[i] == min)
                     {
                         // The lowest index wins ties.
                         return i;
@@ -212,7 +211,7 @@ namespace reversi
             //どれにも当てはまらない場合
             {
                 //ランダム
-                Random random = new Random(1000);//インスタンス作成
+                Random random = new Random();//インスタンス作成
                 int tmp = 0;
                 int ret = 0;
                 for (int i = 0; i < 1000; ++i)

@@ -146,8 +146,6 @@ namespace reversi
 
                 //置ける手を置いた後、次の相手の手が最小になる方法
                 List<int> opListTmp = new List<int>();
-                // An entry of 0 means either not a candidate or zero opponent replies. Both cases
-                // are skipped below.
                 int[] afterTmp = new int[90];
 
                 foreach (int i in tmp)
@@ -179,10 +177,9 @@ namespace reversi
                 int min = 100;
                 for (int i = 0; i < 90; ++i)
                 {
-                    // Moves that leave the opponent no reply are ignored because their count is 0.
-                    // If every count is 0, min stays 100 and no return happens, so control falls
-                    // through to the corner-denial step.
-                    if (afterTmp[i] != 0 && min >= afterTmp[i])
+                    // Only the safe squares in tmp are candidates. If there are none, min stays 100
+                    // and no return happens, so control falls through to the corner-denial step.
+                    if (tmp.Contains(i) && min >= afterTmp[i])
                     {
                         min = afterTmp[i];
                     }
@@ -190,7 +187,7 @@ namespace reversi
 
                 for (int i = 0; i < 90; ++i)
                 {
-                    if (afterTmp[i] == min)
+                    if (tmp.Contains(i) && afterTmp[i] == min)
                     {
                         // Ties go to the lowest square index.
                         return i;
@@ -251,7 +248,7 @@ namespace reversi
             //どれにも当てはまらない場合
             {
                 //ランダム
-                Random random = new Random(1000);//インスタンス作成
+                Random random = new Random();//インスタンス作成
                 int tmp = 0;
                 int ret = 0;
                 for (int i = 0; i < 1000; ++i)

@@ -8,7 +8,7 @@ namespace Reversi
         /// <summary>
         /// The main entry point for the application.
         /// </summary>
-        [MTAThread]
+        [STAThread]
         static void Main()
         {
             // Blocks here until the main window closes, so closing it ends the program.

@@ -29,13 +29,15 @@ namespace Reversi.Tests
         }
 
         [Fact]
-        public void Level4And5LeaveBlackTheFewestReplies()
+        public void Level4To7LeaveBlackTheFewestReplies()
         {
             // The lowest safe square is 34; after white 54 black has the fewest replies.
-            foreach (AI level in new AI[] { new Level4(), new Level5() })
+            foreach (AI level in new AI[] { new Level4(), new Level5(), new Level6(), new Level7() })
             {
                 Board board = BoardTests.Make("........", "........", "....O...", "..XXXX..", "...XO...");
                 Assert.Equal(54, level.move(board));
+                // 47 takes every black disc, leaving black no reply; 54 and 56 leave black some.
+                Assert.Equal(47, level.move(BoardTests.Make("........", "........", "....O...", "..OXX...")));
             }
         }
 

@@ -10,35 +10,33 @@ namespace reversi
         /// </summary>
         public int move(Board board)
         {
-            Board BO001 = null;
-            List<int> L = new List<int>();
+            List<int> puttableList = new List<int>();
             for (int i = 12; i < 90; i++)
             {
-                BO001 = board;
-                if (BO001.puttable(i) == true)
+                if (board.puttable(i) == true)
                 {
-                    L.Add(i);
+                    puttableList.Add(i);
                 }
             }
             // The first corner in ascending order wins: 12, then 19, 82 and 89.
-            foreach (int put4 in L)
+            foreach (int i in puttableList)
             {
-                switch (put4)
+                switch (i)
                 {
                     case 12:
                     case 19:
                     case 82:
                     case 89:
-                        return put4;
+                        return i;
                 }
             }
 
-            Random L2 = new System.Random();
+            Random random = new Random();
             int put2 = 0;
             int put = 0;
-            for (int i2 = 0; i2 < 10000; i2++)
+            for (int i = 0; i < 10000; i++)
             {
-                put2 = L2.Next(1, 100);
+                put2 = random.Next(1, 100);
                 if (board.comCanPut(put2))
                 {
                     put = put2;

@@ -10,32 +10,30 @@ namespace reversi
         /// </summary>
         public int move(Board board)
         {
-            Board BO001 = null;
-            List<int> L = new List<int>();
+            List<int> puttableList = new List<int>();
             for (int i = 12; i < 90; i++)
             {
-                BO001 = board;
-                if (BO001.puttable(i) == true)
+                if (board.puttable(i) == true)
                 {
-                    L.Add(i);
+                    puttableList.Add(i);
                 }
             }
-            foreach (int put4 in L)
+            foreach (int i in puttableList)
             {
-                switch (put4)
+                switch (i)
                 {
                     case 12:
                     case 19:
                     case 82:
                     case 89:
-                        return put4;
+                        return i;
                 }
             }
 
-            // L is in ascending order, so the lowest square not next to a corner is returned.
-            foreach (int puts in L)
+            // The list is in ascending order, so the lowest square not next to a corner is returned.
+            foreach (int i in puttableList)
             {
-                switch (puts)
+                switch (i)
                 {
                     case 13:
                     case 22:
@@ -51,16 +49,16 @@ namespace reversi
                     case 88:
                         break;
                     default:
-                        return puts;
+                        return i;
                 }
             }
             // This is reached only when every legal square lies next to a corner or none is found.
-            Random L3 = new System.Random();
+            Random random = new Random();
             int put2 = 0;
             int put = 0;
-            for (int i2 = 0; i2 < 10000; i2++)
+            for (int i = 0; i < 10000; i++)
             {
-                put2 = L3.Next(1, 100);
+                put2 = random.Next(1, 100);
                 if (board.comCanPut(put2))
                 {
                     put = put2;

@@ -11,35 +11,34 @@ namespace reversi
     {
         public int move(Board board)
         {
-            List<int> L = new List<int>();
-            List<int> L02 = new List<int>();
-            int i;
+            List<int> puttableList = new List<int>();
+            List<int> safeList = new List<int>();
 
             // Squares are numbered 12 to 89; the corners checked below are 12, 19, 82 and 89.
-            for (i = 12; i < 90; i++)
+            for (int i = 12; i < 90; i++)
             {
                 if (board.puttable(i) == true)
                 {
-                    L.Add(i);
+                    puttableList.Add(i);
                 }
             }
 
-            foreach (int put4 in L)
+            foreach (int i in puttableList)
             {
-                switch (put4)
+                switch (i)
                 {
                     case 12:
                     case 19:
                     case 82:
                     case 89:
-                        return put4;
+                        return i;
                 }
             }
-            // Squares next to a corner are dropped, so L02 may be empty if every legal move
+            // Squares next to a corner are dropped, so safeList may be empty if every legal move
             // touches one.
-            foreach (int put3 in L)
+            foreach (int i in puttableList)
             {
-                switch (put3)
+                switch (i)
                 {
                     case 13:
                     case 22:
@@ -55,69 +54,69 @@ namespace reversi
                     case 88:
                         break;
                     default:
-                        L02.Add(put3);
+                        safeList.Add(i);
                         break;
                 }
             }
             
-            Board BO001 = null;
+            Board tmpBoard = null;
             
-            List<int> L001 = new List<int>();
-            // Indexed by square number; only squares in L02 are scored.
-            int[] can = new int[90];
+            List<int> opListTmp = new List<int>();
+            // Indexed by square number; only squares in safeList are scored.
+            int[] afterTmp = new int[90];
 
-            foreach (int puttableAll in L02)
+            foreach (int i in safeList)
             {
-                BO001 = new Board();
-                L001.Clear();
+                tmpBoard = new Board();
+                opListTmp.Clear();
 
                 // Copies all 101 cells so the trial move never touches the real board.
-                for (int set = 0; set < 101; set++)
+                for (int j = 0; j < 101; j++)
                 {
-                    BO001.color[set] = board.color[set];
+                    tmpBoard.color[j] = board.color[j];
                 }
 
-                BO001.comCanPut(puttableAll);
+                tmpBoard.comCanPut(i);
 
                 // The square is set to "white" after comCanPut, so the trial board shows the
                 // computer's disc there.
-                BO001.color[puttableAll] = "white";
+                tmpBoard.color[i] = "white";
 
-                for (int canPuts = 12; canPuts < 90; canPuts++)
+                for (int j = 12; j < 90; j++)
                 {
-                    if (BO001.youPuttable(canPuts) == true)
+                    if (tmpBoard.youPuttable(j) == true)
                     {
-                        L001.Add(canPuts);
+                        opListTmp.Add(j);
                     }
                 }
 
-                // For example, if square 34 leaves the opponent 3 replies, then can[34] is 3.
-                can[puttableAll] = L001.Count;
+                // For example, if square 34 leaves the opponent 3 replies, then afterTmp[34] is 3.
+                afterTmp[i] = opListTmp.Count;
             }
-            int costMin = 100;
-            for (int put6 = 0; put6 < 90; put6++)
+            int min = 100;
+            for (int i = 0; i < 90; i++)
             {
-                if (L02.Contains(put6) && (costMin >= can[put6]))
+                if (safeList.Contains(i) && (min >= afterTmp[i]))
                 {
-                    costMin = can[put6];
+                    min = afterTmp[i];
                 }
             }
             // On a tie, the lowest square number wins.
-            for (int min = 0; min < 90; min++)
+            for (int i = 0; i < 90; i++)
             {
-                if (L02.Contains(min) && can[min] == costMin)
+                if (safeList.Contains(i) && afterTmp[i] == min)
                 {
-                    return min;
+                    return i;
                 }
             }
 
            // If 1000 draws find nothing, 0 is returned.
-           Random l3 = new Random();
+           Random random = new Random();
            int put2 = 0;
            int put = 0;
-           for (int i3 = 0; i3 < 1000; i3++)
+           for (int i = 0; i < 1000; i++)
            {
-               put2 = l3.Next(1, 100);
+               put2 = random.Next(1, 100);
                if (board.comCanPut(put2))
                {
                    put = put2;

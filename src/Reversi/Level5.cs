@@ -34,10 +34,7 @@ namespace reversi
                         case 19:
                         case 82:
                         case 89:
-                            {
-                                int tmp = i;
-                                return tmp;
-                            }
+                            return i;
                     }
                 }
             }
@@ -46,7 +43,7 @@ namespace reversi
             {
 
                 //危険地帯以外の置ける手
-                List<int> tmp = new List<int>();
+                List<int> safeList = new List<int>();
 
                 // Squares beside or diagonal to a corner are left out.
                 foreach (int i in puttableList)
@@ -70,7 +67,7 @@ namespace reversi
                             break;
                         //安全地帯
                         default:
-                            tmp.Add(i);
+                            safeList.Add(i);
                             break;
                     }
                 }
@@ -80,7 +77,7 @@ namespace reversi
                 List<int> opListTmp = new List<int>();
                 int[] afterTmp = new int[90];
 
-                foreach (int i in tmp)
+                foreach (int i in safeList)
                 {
                     opListTmp.Clear();
                     tmpBoard = new Board();
@@ -109,9 +106,9 @@ namespace reversi
                 int min = 100;
                 for (int i = 0; i < 90; ++i)
                 {
-                    // Only the safe squares in tmp are candidates. If there are none, no square is
-                    // returned here.
-                    if (tmp.Contains(i) && min >= afterTmp[i])
+                    // Only the safe squares in safeList are candidates. If there are none, no square
+                    // is returned here.
+                    if (safeList.Contains(i) && min >= afterTmp[i])
                     {
                         min = afterTmp[i];
                     }
@@ -119,7 +116,7 @@ namespace reversi
 
                 for (int i = 0; i < 90; ++i)
                 {
-                    if (tmp.Contains(i) && afterTmp[i] == min)
+                    if (safeList.Contains(i) && afterTmp[i] == min)
                     {
                         // Ties go to the lowest square index.
                         return i;
@@ -145,8 +142,7 @@ namespace reversi
                     // The first move that leaves the opponent no corner is returned.
                     if (!tmpBoard.youPuttable(12) && !tmpBoard.youPuttable(19) && !tmpBoard.youPuttable(82) && !tmpBoard.youPuttable(89))
                     {
-                        int tmpI = i;
-                        return tmpI;
+                        return i;
                     }
                 }
             }

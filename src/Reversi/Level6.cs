@@ -25,7 +25,6 @@ namespace reversi
 
             //作業用の変数
             List<int> opList = null;//児手list
-            List<int> tmpPuttableList = new List<int>();//置ける候補
             Board tmpBoard = null;//仮のboardクラス
             int[] after = new int[90];//後手
 
@@ -92,10 +91,7 @@ namespace reversi
                         case 19:
                         case 82:
                         case 89:
-                            {
-                                int tmp = i;
-                                return tmp;
-                            }
+                            return i;
                     }
                 }
             }
@@ -104,7 +100,7 @@ namespace reversi
             {
 
                 //危険地帯以外の置ける手
-                List<int> tmp = new List<int>();
+                List<int> safeList = new List<int>();
 
                 // Squares next to or diagonal to a corner are excluded from this step.
                 foreach (int i in puttableList)
@@ -128,7 +124,7 @@ namespace reversi
                             break;
                         //安全地帯
                         default:
-                            tmp.Add(i);
+                            safeList.Add(i);
                             break;
                     }
                 }
@@ -137,7 +133,7 @@ namespace reversi
                 List<int> opListTmp = new List<int>();
                 int[] afterTmp = new int[90];
 
-                foreach (int i in tmp)
+                foreach (int i in safeList)
                 {
                     opListTmp.Clear();
                     tmpBoard = new Board();
@@ -166,9 +162,9 @@ namespace reversi
                 int min = 100;
                 for (int i = 0; i < 90; ++i)
                 {
-                    // Only the safe squares in tmp are candidates. If there are none, min stays 100
-                    // and the code moves on to the next step.
-                    if (tmp.Contains(i) && min >= afterTmp[i])
+                    // Only the safe squares in safeList are candidates. If there are none, min stays
+                    // 100 and the code moves on to the next step.
+                    if (safeList.Contains(i) && min >= afterTmp[i])
                     {
                         min = afterTmp[i];
                     }
@@ -176,7 +172,7 @@ namespace reversi
 
                 for (int i = 0; i < 90; ++i)
                 {
-                    if (tmp.Contains(i) && afterTmp[i] == min)
+                    if (safeList.Contains(i) && afterTmp[i] == min)
                     {
                         // The lowest index wins ties.
                         return i;
@@ -202,8 +198,7 @@ namespace reversi
                     // if it is diagonal to a corner.
                     if (!tmpBoard.youPuttable(12) && !tmpBoard.youPuttable(19) && !tmpBoard.youPuttable(82) && !tmpBoard.youPuttable(89))
                     {
-                        int tmpI = i;
-                        return tmpI;
+                        return i;
                     }
                 }
             }

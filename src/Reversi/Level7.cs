@@ -27,7 +27,6 @@ namespace reversi
 
             //作業用の変数
             List<int> opList = null;//児手list
-            List<int> tmpPuttableList = new List<int>();//置ける候補
             Board tmpBoard = null;//仮のboardクラス
             int[] after = new int[90];//後手
 
@@ -102,10 +101,7 @@ namespace reversi
                         case 19:
                         case 82:
                         case 89:
-                            {
-                                int tmp = i;
-                                return tmp;
-                            }
+                            return i;
                     }
                 }
             }
@@ -114,7 +110,7 @@ namespace reversi
             {
 
                 //危険地帯以外の置ける手
-                List<int> tmp = new List<int>();
+                List<int> safeList = new List<int>();
 
                 // The listed squares touch a corner, either beside it or diagonal to it, and are
                 // never considered in this step.
@@ -139,7 +135,7 @@ namespace reversi
                             break;
                         //安全地帯
                         default:
-                            tmp.Add(i);
+                            safeList.Add(i);
                             break;
                     }
                 }
@@ -148,7 +144,7 @@ namespace reversi
                 List<int> opListTmp = new List<int>();
                 int[] afterTmp = new int[90];
 
-                foreach (int i in tmp)
+                foreach (int i in safeList)
                 {
                     opListTmp.Clear();
                     tmpBoard = new Board();
@@ -177,9 +173,9 @@ namespace reversi
                 int min = 100;
                 for (int i = 0; i < 90; ++i)
                 {
-                    // Only the safe squares in tmp are candidates. If there are none, min stays 100
-                    // and no return happens, so control falls through to the corner-denial step.
-                    if (tmp.Contains(i) && min >= afterTmp[i])
+                    // Only the safe squares in safeList are candidates. If there are none, min stays
+                    // 100 and no return happens, so control falls through to the corner-denial step.
+                    if (safeList.Contains(i) && min >= afterTmp[i])
                     {
                         min = afterTmp[i];
                     }
@@ -187,7 +183,7 @@ namespace reversi
 
                 for (int i = 0; i < 90; ++i)
                 {
-                    if (tmp.Contains(i) && afterTmp[i] == min)
+                    if (safeList.Contains(i) && afterTmp[i] == min)
                     {
                         // Ties go to the lowest square index.
                         return i;
@@ -231,17 +227,13 @@ namespace reversi
                         case 78:
                             break;
                         default:
-                            {
-                                int tmpI = i;
-                                return tmpI;
-                            }
+                            return i;
                     }
                 }
                 //残りは隅の斜め隣のみ
                 foreach (int i in tmp)
                 {
-                    int tmpI = i;
-                    return tmpI;
+                    return i;
                 }
             }
 
